@@ -11,8 +11,6 @@ using Microsoft.LightSwitch.Framework;
 using Microsoft.LightSwitch.Details.Framework;
 using Microsoft.LightSwitch.Details.Framework.Base;
 using Microsoft.LightSwitch.Framework.Base;
-using Microsoft.LightSwitch.Server;
-using Microsoft.LightSwitch.Threading;
 using SYSTEM = global::System;
 
 namespace LightSwitchApplication

@@ -5,16 +5,12 @@ namespace LightSwitchApplication
     using System.ComponentModel;
     using System.Diagnostics;
     using Microsoft.LightSwitch;
-    using Microsoft.LightSwitch.Client.Framework;
     using Microsoft.LightSwitch.Framework.Server;
     using Microsoft.LightSwitch.Details;
     using Microsoft.LightSwitch.Details.Framework;
     using Microsoft.LightSwitch.Details.Framework.Base;
     using Microsoft.LightSwitch.Details.Framework.Server;
-    using Microsoft.LightSwitch.Runtime;
-    using Microsoft.LightSwitch.Runtime.Extensions;
     using Microsoft.LightSwitch.Server;
-    using Microsoft.LightSwitch.Server.Runtime;
 
     /// <summary>
     /// Default implementations of overrideable service methods for the NORTHWNDEntitiesDataService service class.

@@ -936,4 +936,18 @@ namespace LightSwitchApplication.Implementation
     }
     
     #endregion
+
+    /// <summary>
+    /// There are no comments for ApplicationData in the schema.
+    /// </summary>
+    public partial class ApplicationData : global::System.Data.Objects.ObjectContext
+    {
+        /// <summary>
+        /// Initialize a new ApplicationData object.
+        /// </summary>
+        public ApplicationData(string connectionString) : 
+                base(connectionString, "ApplicationData")
+        {
+        }
+    }
 }

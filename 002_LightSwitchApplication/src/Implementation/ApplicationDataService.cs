@@ -4,8 +4,6 @@ namespace LightSwitchApplication.Implementation
     using System.Reflection;
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Internal;
-    using Microsoft.LightSwitch.Security;
-    using Microsoft.LightSwitch.Security.Server;
     
     /// <summary>
     /// Creates the ApplicationData and NORTHWNDEntitiesData DataServices and their implementations.

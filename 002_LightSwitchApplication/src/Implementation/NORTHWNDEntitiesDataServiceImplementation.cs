@@ -6,8 +6,6 @@ namespace LightSwitchApplication.Implementation
     using System.Reflection;
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Internal;
-    using Microsoft.LightSwitch.Security;
-    using Microsoft.LightSwitch.Security.Server;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]

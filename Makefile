@@ -1,0 +1,17 @@
+# Builds both parts, the stand-ins and the tests; runs the tests under Mono; starts the program.
+NUGET_PACKAGES ?= $(HOME)/.nuget/packages
+XUNIT = $(NUGET_PACKAGES)/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
+PORT ?= 8080
+NORTHWND_PORT ?= 8090
+
+.PHONY: build test start
+
+build:
+	dotnet build 001_JALRILIXDataVisualizationResourc/JALRILIX.DataVisualization.Client.Design.csproj -nologo -v q
+	dotnet build tests/Tests.csproj -nologo -v q
+
+test: build
+	mono $(XUNIT) tests/bin/LightSwitchApplication.Tests.dll
+
+start: build
+	mono example/Host/bin/Host.exe 002_LightSwitchApplication http://127.0.0.1:$(PORT)/
