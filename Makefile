@@ -9,9 +9,10 @@ NORTHWND_PORT ?= 8090
 build:
 	dotnet build 001_JALRILIXDataVisualizationResourc/JALRILIX.DataVisualization.Client.Design.csproj -nologo -v q
 	dotnet build tests/Tests.csproj -nologo -v q
+	dotnet build example/Host/Host.csproj -nologo -v q
 
 test: build
-	mono $(XUNIT) tests/bin/LightSwitchApplication.Tests.dll
+	mono $(XUNIT) tests/bin/LightSwitchApplication.Tests.dll -noshadow
 
 start: build
-	mono example/Host/bin/Host.exe 002_LightSwitchApplication http://127.0.0.1:$(PORT)/
+	mono 002_LightSwitchApplication/bin/Host.exe 002_LightSwitchApplication http://127.0.0.1:$(PORT)/

@@ -37,6 +37,12 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         internal IDataService Owner { get; set; }
 
+        /// <summary>Whether entities of this data service have changes that a save would store.</summary>
+        public bool HasChanges
+        {
+            get { return Changes.Count > 0; }
+        }
+
         internal IDataServiceImplementation Implementation { get; private set; }
 
         internal ITypeMappingProvider TypeMapping { get; private set; }
