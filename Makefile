@@ -2,7 +2,6 @@
 NUGET_PACKAGES ?= $(HOME)/.nuget/packages
 XUNIT = $(NUGET_PACKAGES)/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
 PORT ?= 8080
-NORTHWND_PORT ?= 8090
 
 .PHONY: build test start
 
@@ -14,5 +13,8 @@ build:
 test: build
 	mono $(XUNIT) tests/bin/LightSwitchApplication.Tests.dll -noshadow
 
+# The replacement NORTHWND service listens where Web.config's NORTHWNDEntitiesData connection string points.
 start: build
+	mono stubs/NorthwindService/bin/Debug/net48/NorthwindService.exe http://127.0.0.1:8090/NORTHWND.svc/ & \
+	trap 'kill $$!' EXIT; sleep 1; \
 	mono 002_LightSwitchApplication/bin/Host.exe 002_LightSwitchApplication http://127.0.0.1:$(PORT)/

@@ -107,6 +107,7 @@ namespace NORTHWNDEntitiesData.NORTHWNDEntitiesDataService
         public string Notes { get; set; }
         public string PhotoPath { get; set; }
         public global::System.Nullable<int> ReportsTo { get; set; }
+        public Employee Employee1 { get; set; }
     }
 
     [global::System.Data.Services.Common.DataServiceKeyAttribute("OrderID", "ProductID")]
@@ -117,6 +118,8 @@ namespace NORTHWNDEntitiesData.NORTHWNDEntitiesDataService
         public decimal UnitPrice { get; set; }
         public short Quantity { get; set; }
         public float Discount { get; set; }
+        public Order Order { get; set; }
+        public Product Product { get; set; }
     }
 
     [global::System.Data.Services.Common.DataServiceKeyAttribute("OrderID")]
@@ -136,6 +139,9 @@ namespace NORTHWNDEntitiesData.NORTHWNDEntitiesDataService
         public string CustomerID { get; set; }
         public global::System.Nullable<int> EmployeeID { get; set; }
         public global::System.Nullable<int> ShipVia { get; set; }
+        public Customer Customer { get; set; }
+        public Employee Employee { get; set; }
+        public Shipper Shipper { get; set; }
     }
 
     [global::System.Data.Services.Common.DataServiceKeyAttribute("ProductID")]
@@ -151,6 +157,8 @@ namespace NORTHWNDEntitiesData.NORTHWNDEntitiesDataService
         public bool Discontinued { get; set; }
         public global::System.Nullable<int> CategoryID { get; set; }
         public global::System.Nullable<int> SupplierID { get; set; }
+        public Category Category { get; set; }
+        public Supplier Supplier { get; set; }
     }
 
     [global::System.Data.Services.Common.DataServiceKeyAttribute("RegionID")]
@@ -191,6 +199,7 @@ namespace NORTHWNDEntitiesData.NORTHWNDEntitiesDataService
         public string TerritoryID { get; set; }
         public string TerritoryDescription { get; set; }
         public int RegionID { get; set; }
+        public Region Region { get; set; }
     }
 
     [global::System.Data.Services.Common.DataServiceKeyAttribute("ItemID")]

@@ -305,7 +305,27 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
                     context.SetLink(inners[change.Entity], reference.Key, target);
                 }
             }
-            context.SaveChanges();
+            try
+            {
+                context.SaveChanges();
+            }
+            catch (DataServiceRequestException ex)
+            {
+                var refused = ex.InnerException as DataServiceClientException;
+                if (refused == null)
+                {
+                    throw;
+                }
+                var message = refused.Message;
+                try
+                {
+                    message = System.Xml.Linq.XElement.Parse(message).Descendants().First(e => e.Name.LocalName == "message").Value;
+                }
+                catch (System.Xml.XmlException)
+                {
+                }
+                throw new InvalidOperationException("The service refused the change (" + refused.StatusCode + "): " + message, ex);
+            }
             foreach (var change in changes.Where(c => c.State != EntityState.Deleted))
             {
                 UpdateResult(change.Entity, inners[change.Entity]);
