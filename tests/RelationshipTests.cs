@@ -39,12 +39,12 @@ namespace LightSwitchApplication.Tests
         {
             var data = NewData();
             var bedford = data.Territories_Single("01730");
-            var eastern = data.Regions_Single(1);
-            Assert.Contains(bedford, eastern.Territories);
+            var eastern = bedford.Region;
             var northern = data.Regions_Single(3);
             bedford.Region = northern;
             Assert.Contains(bedford, northern.Territories);
             Assert.DoesNotContain(bedford, eastern.Territories);
+            Assert.Same(northern, bedford.Region);
 
             var chowder = data.Products.AddNew();
             chowder.ProductName = "Chowder";

@@ -301,7 +301,11 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             {
                 foreach (var implementation in related)
                 {
-                    if (!((IEnumerable)collection).Cast<object>().Contains(implementation))
+                    // An entity whose own reference already points elsewhere in this workspace keeps that pending change.
+                    var inverse = ((System.Data.Objects.DataClasses.IEntityWithRelationships)implementation).RelationshipManager
+                        .GetRelatedEnd(collection.RelationshipName, collection.SourceRoleName) as System.Data.Objects.DataClasses.EntityReference;
+                    var target = inverse == null ? null : inverse.GetType().GetProperty("Value").GetValue(inverse, null);
+                    if ((target == null || target == Implementation) && !((IEnumerable)collection).Cast<object>().Contains(implementation))
                     {
                         collection.Add((System.Data.Objects.DataClasses.IEntityWithRelationships)implementation);
                     }
