@@ -16,6 +16,12 @@ namespace LightSwitchApplication.Tests
             server.Start();
         }
 
+        /// <summary>The NORTHWND data service of a new workspace, made as the program makes it.</summary>
+        public static NORTHWNDEntitiesData NewData()
+        {
+            return Application.Current.CreateDataWorkspace().NORTHWNDEntitiesData;
+        }
+
         public void Dispose()
         {
             server.Dispose();

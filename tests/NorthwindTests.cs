@@ -9,15 +9,10 @@ namespace LightSwitchApplication.Tests
     [Collection("Northwind")]
     public class NorthwindTests
     {
-        private static NORTHWNDEntitiesData NewData()
-        {
-            return Application.Current.CreateDataWorkspace().NORTHWNDEntitiesData;
-        }
-
         [Fact]
         public void EverySetIsBrowsed()
         {
-            var data = NewData();
+            var data = NorthwindFixture.NewData();
             var sets = typeof(NORTHWNDEntitiesData).GetProperties().Where(p => p.PropertyType.Name == "EntitySet`1").ToList();
             Assert.Equal(13, sets.Count);
             foreach (var set in sets)
@@ -30,7 +25,7 @@ namespace LightSwitchApplication.Tests
         [Fact]
         public void EntitiesAreFoundByIntegerStringAndCompositeKeys()
         {
-            var data = NewData();
+            var data = NorthwindFixture.NewData();
             Assert.Equal("Beverages", data.Categories_Single(1).CategoryName);
             Assert.Equal("Alfreds Futterkiste", data.Customers_SingleOrDefault("ALFKI").CompanyName);
             Assert.Equal("Westboro", data.Territories_Single("01581").TerritoryDescription);
@@ -45,37 +40,37 @@ namespace LightSwitchApplication.Tests
         [Fact]
         public void ChangesAreSavedToTheService()
         {
-            var data = NewData();
+            var data = NorthwindFixture.NewData();
             var region = data.Regions.AddNew();
             region.RegionID = 50;
             region.RegionDescription = "Central";
             data.Shippers_Single(2).Phone = "503-555-0100";
             data.SaveChanges();
 
-            var seen = NewData();
+            var seen = NorthwindFixture.NewData();
             Assert.Equal("Central", seen.Regions_Single(50).RegionDescription);
             Assert.Equal("503-555-0100", seen.Shippers_Single(2).Phone);
             seen.Regions_Single(50).Delete();
             seen.SaveChanges();
-            Assert.Null(NewData().Regions_SingleOrDefault(50));
+            Assert.Null(NorthwindFixture.NewData().Regions_SingleOrDefault(50));
         }
 
         [Fact]
         public void TheServiceAssignsIdentityKeysOnInsert()
         {
-            var data = NewData();
+            var data = NorthwindFixture.NewData();
             var soups = data.Categories.AddNew();
             soups.CategoryName = "Soups";
             data.SaveChanges();
             Assert.True(soups.CategoryID > 8);
             Assert.Same(soups, data.Categories_Single(soups.CategoryID));
-            Assert.Equal("Soups", NewData().Categories_Single(soups.CategoryID).CategoryName);
+            Assert.Equal("Soups", NorthwindFixture.NewData().Categories_Single(soups.CategoryID).CategoryName);
         }
 
         [Fact]
         public void ARefusedSaveIsReportedAndKeepsThePendingChange()
         {
-            var data = NewData();
+            var data = NorthwindFixture.NewData();
             var duplicate = data.Regions.AddNew();
             duplicate.RegionID = 1;
             duplicate.RegionDescription = "Duplicate";
@@ -85,7 +80,7 @@ namespace LightSwitchApplication.Tests
 
             duplicate.RegionID = 51;
             data.SaveChanges();
-            Assert.Equal("Duplicate", NewData().Regions_Single(51).RegionDescription);
+            Assert.Equal("Duplicate", NorthwindFixture.NewData().Regions_Single(51).RegionDescription);
         }
     }
 }

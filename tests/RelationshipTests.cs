@@ -6,15 +6,10 @@ namespace LightSwitchApplication.Tests
     [Collection("Northwind")]
     public class RelationshipTests
     {
-        private static NORTHWNDEntitiesData NewData()
-        {
-            return Application.Current.CreateDataWorkspace().NORTHWNDEntitiesData;
-        }
-
         [Fact]
         public void ReferencesAndCollectionsAreRead()
         {
-            var data = NewData();
+            var data = NorthwindFixture.NewData();
             var westboro = data.Territories_Single("01581");
             Assert.Same(data.Regions_Single(1), westboro.Region);
             Assert.Contains(westboro, data.Regions_Single(1).Territories);
@@ -29,7 +24,7 @@ namespace LightSwitchApplication.Tests
         [Fact]
         public void AMissingReferenceIsNullAndAnEmptyCollectionIsEmpty()
         {
-            var data = NewData();
+            var data = NorthwindFixture.NewData();
             Assert.Null(data.Employees_Single(2).Employee1);
             Assert.Empty(data.Customers_Single("ANATR").CustomerDemographics);
         }
@@ -37,7 +32,7 @@ namespace LightSwitchApplication.Tests
         [Fact]
         public void ASetReferenceMovesTheEntityBetweenCollectionsAndIsSaved()
         {
-            var data = NewData();
+            var data = NorthwindFixture.NewData();
             var bedford = data.Territories_Single("01730");
             var eastern = bedford.Region;
             var northern = data.Regions_Single(3);
@@ -51,7 +46,7 @@ namespace LightSwitchApplication.Tests
             chowder.Category = data.Categories_Single(1);
             data.SaveChanges();
 
-            var seen = NewData();
+            var seen = NorthwindFixture.NewData();
             Assert.Equal(3, seen.Territories_Single("01730").Region.RegionID);
             Assert.Equal(1, seen.Products_Single(chowder.ProductID).Category.CategoryID);
             Assert.Same(northern, bedford.Region);

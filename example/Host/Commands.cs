@@ -111,16 +111,28 @@ namespace Host
 
         private PropertyInfo FindSet(string name, out object dataService)
         {
+            var set = FindSet(p => p.Name == name && p.PropertyType.Name == "EntitySet`1", out dataService);
+            if (set == null)
+            {
+                throw new ArgumentException("unknown set " + name);
+            }
+            return set;
+        }
+
+        /// <summary>The first entity set property of the workspace's data services that fits, and its data service.</summary>
+        private PropertyInfo FindSet(Func<PropertyInfo, bool> fits, out object dataService)
+        {
             foreach (var property in workspace.GetType().GetProperties().Where(p => typeof(IDataService).IsAssignableFrom(p.PropertyType)))
             {
-                var set = property.PropertyType.GetProperty(name);
-                if (set != null && set.PropertyType.Name == "EntitySet`1")
+                var set = property.PropertyType.GetProperties().FirstOrDefault(fits);
+                if (set != null)
                 {
                     dataService = property.GetValue(workspace, null);
                     return set;
                 }
             }
-            throw new ArgumentException("unknown set " + name);
+            dataService = null;
+            return null;
         }
 
         private static object Find(object dataService, string method, string[] key)
@@ -157,15 +169,13 @@ namespace Host
 
         private object FindRelated(Type entityType, string[] key)
         {
-            foreach (var property in workspace.GetType().GetProperties().Where(p => typeof(IDataService).IsAssignableFrom(p.PropertyType)))
+            object dataService;
+            var set = FindSet(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericArguments()[0] == entityType, out dataService);
+            if (set == null)
             {
-                var set = property.PropertyType.GetProperties().FirstOrDefault(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericArguments()[0] == entityType);
-                if (set != null)
-                {
-                    return Find(property.GetValue(workspace, null), set.Name + "_Single", key);
-                }
+                throw new ArgumentException("no set of " + entityType.Name);
             }
-            throw new ArgumentException("no set of " + entityType.Name);
+            return Find(dataService, set.Name + "_Single", key);
         }
 
         private static object Convert(string text, Type type)

@@ -67,17 +67,6 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             return (EntitySet<TEntity>)set;
         }
 
-        internal EntitySet<TEntity> GetEntitySet<TEntity>(string name) where TEntity : class, IEntityObject
-        {
-            IEntitySetCore set;
-            if (!sets.TryGetValue(typeof(TEntity), out set))
-            {
-                set = new EntitySet<TEntity>(this, name);
-                sets.Add(typeof(TEntity), set);
-            }
-            return (EntitySet<TEntity>)set;
-        }
-
         /// <summary>The key of an implementation entity: its type and its key properties' values, in declaration order.</summary>
         internal string KeyOf(IEntityImplementation implementation)
         {
@@ -120,7 +109,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             var set = sets.Values.FirstOrDefault(s => s.ImplementationType == implementationType);
             if (set == null)
             {
-                var commonType = sets.Keys.Concat(FindCommonTypes()).First(t => TypeMapping.GetImplementationType(t) == implementationType);
+                var commonType = FindCommonTypes().First(t => TypeMapping.GetImplementationType(t) == implementationType);
                 set = (IEntitySetCore)typeof(DataServiceDetailsBase).GetMethod("GetEntitySet", BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                     .MakeGenericMethod(commonType).Invoke(this, null);
             }
@@ -245,7 +234,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         public static EntitySet<TEntity> GetValue<TEntity>(TDataService dataService, DataServiceEntitySetProperty<TDataService, TDetails, TEntity>.Entry entry)
             where TEntity : class, IEntityObject
         {
-            return dataService.Details.GetEntitySet<TEntity>(entry.Name);
+            return dataService.Details.GetEntitySet<TEntity>();
         }
 
         internal override EntitySet<TEntity> CreateEntitySet<TEntity>()
@@ -376,7 +365,7 @@ namespace Microsoft.LightSwitch.Details.Framework
 
             internal override object CreateItem(TDetails details)
             {
-                return new DataServiceEntitySetProperty<TDataService, TDetails, TEntity>(details.GetEntitySet<TEntity>(Name));
+                return new DataServiceEntitySetProperty<TDataService, TDetails, TEntity>(details.GetEntitySet<TEntity>());
             }
         }
     }
@@ -388,7 +377,6 @@ namespace Microsoft.LightSwitch.Details.Framework
         where TEntity : class, IEntityObject
     {
         private const string SingleOrDefault = "_SingleOrDefault";
-        private const string Single = "_Single";
         private readonly TDetails details;
         private readonly string name;
 
@@ -403,8 +391,7 @@ namespace Microsoft.LightSwitch.Details.Framework
             return new MethodInvocation<TDataService, TDetails, TEntity>(() =>
             {
                 var orDefault = name.EndsWith(SingleOrDefault, StringComparison.Ordinal);
-                var setName = name.Substring(0, name.Length - (orDefault ? SingleOrDefault : Single).Length);
-                var entity = details.GetEntitySet<TEntity>(setName).Find(args);
+                var entity = details.GetEntitySet<TEntity>().Find(args);
                 if (entity == null && !orDefault)
                 {
                     throw new InvalidOperationException(name + ": no " + typeof(TEntity).Name + " has the key (" + string.Join(", ", args) + ").");

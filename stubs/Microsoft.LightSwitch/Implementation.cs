@@ -231,13 +231,15 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
                 : string.Join(",", keyProperties.Select((p, i) => p.Name + "=" + literal(Convert.ChangeType(key[i], p.PropertyType, CultureInfo.InvariantCulture))))) + ")";
         }
 
+        private static readonly MethodInfo Execute = typeof(DataServiceContext).GetMethods()
+            .First(m => m.Name == "Execute" && m.IsGenericMethod && m.GetParameters().Length == 1 && m.GetParameters()[0].ParameterType == typeof(Uri));
+
         private IEnumerable<IEntityImplementation> Read(Type implementationType, string relativeAddress)
         {
-            var execute = typeof(DataServiceContext).GetMethods().First(m => m.Name == "Execute" && m.IsGenericMethod && m.GetParameters().Length == 1 && m.GetParameters()[0].ParameterType == typeof(Uri));
             List<object> results;
             try
             {
-                var query = (System.Collections.IEnumerable)execute.MakeGenericMethod(ConvertType(implementationType)).Invoke(CreateContext(), new object[] { new Uri(relativeAddress, UriKind.Relative) });
+                var query = (System.Collections.IEnumerable)Execute.MakeGenericMethod(ConvertType(implementationType)).Invoke(CreateContext(), new object[] { new Uri(relativeAddress, UriKind.Relative) });
                 results = query.Cast<object>().Where(r => r != null).ToList();
             }
             catch (TargetInvocationException ex)
