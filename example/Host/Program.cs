@@ -55,8 +55,11 @@ namespace Host
                     return;
                 }
                 var page = context.Request.Url.AbsolutePath.TrimStart('/');
-                var body = Encoding.UTF8.GetBytes(runtime.ProcessRequest(page.Length == 0 ? "Default.aspx" : page, context.Request.Url.Query.TrimStart('?')));
-                context.Response.ContentType = "text/html; charset=utf-8";
+                int status;
+                string contentType;
+                var body = Encoding.UTF8.GetBytes(runtime.ProcessRequest(page.Length == 0 ? "Default.aspx" : page, context.Request.Url.Query.TrimStart('?'), out status, out contentType));
+                context.Response.StatusCode = status;
+                context.Response.ContentType = contentType;
                 context.Response.OutputStream.Write(body, 0, body.Length);
                 context.Response.Close();
             }
@@ -78,12 +81,16 @@ namespace Host
             return null;
         }
 
-        public string ProcessRequest(string page, string query)
+        /// <summary>The body of a page or data request, with the status code and content type that ASP.NET answered with.</summary>
+        public string ProcessRequest(string page, string query, out int status, out string contentType)
         {
             using (var writer = new StringWriter())
             {
-                System.Web.HttpRuntime.ProcessRequest(new SimpleWorkerRequest(page, query, writer));
+                var request = new WorkerRequest(page, query, writer);
+                System.Web.HttpRuntime.ProcessRequest(request);
                 writer.Flush();
+                status = request.Status;
+                contentType = request.ContentType;
                 return writer.ToString();
             }
         }
@@ -95,6 +102,42 @@ namespace Host
             {
                 commands.Execute(line, output);
                 return output.ToString();
+            }
+        }
+
+        /// <summary>Keeps the status code and content type of the response.</summary>
+        private sealed class WorkerRequest : SimpleWorkerRequest
+        {
+            internal int Status = 200;
+            internal string ContentType;
+
+            public WorkerRequest(string page, string query, TextWriter output)
+                : base(page, query, output)
+            {
+            }
+
+            public override void SendStatus(int statusCode, string statusDescription)
+            {
+                Status = statusCode;
+                base.SendStatus(statusCode, statusDescription);
+            }
+
+            public override void SendKnownResponseHeader(int index, string value)
+            {
+                if (index == HeaderContentType)
+                {
+                    ContentType = value;
+                }
+                base.SendKnownResponseHeader(index, value);
+            }
+
+            public override void SendUnknownResponseHeader(string name, string value)
+            {
+                if (string.Equals(name, "Content-Type", StringComparison.OrdinalIgnoreCase))
+                {
+                    ContentType = value;
+                }
+                base.SendUnknownResponseHeader(name, value);
             }
         }
     }

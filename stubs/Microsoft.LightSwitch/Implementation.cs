@@ -1,7 +1,9 @@
 // Stand-in for the runtime host's data service implementations, written from the server tier's
 // overrides: the factory of data services, the intrinsic store (kept in memory for the process,
-// in place of the SQL database) and the store reached over OData.
+// in place of the SQL database), the store reached over OData, and the endpoint that serves each
+// data service's reads to its clients.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data.Objects;
@@ -10,7 +12,11 @@ using System.Data.Services.Client;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Threading;
+using System.Web;
+using System.Web.Script.Serialization;
+using System.Xml;
 using Microsoft.LightSwitch.Details.Framework.Base;
 using Microsoft.LightSwitch.Internal;
 
@@ -39,10 +45,105 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
         }
     }
 
-    /// <summary>Exposes a data service of a workspace to the runtime.</summary>
-    public abstract class DataService<TDataService>
+    /// <summary>
+    /// Exposes a data service of a workspace to the runtime: the endpoint that answers its clients'
+    /// reads, <c>&lt;Set&gt;</c> and <c>&lt;Set&gt;(&lt;key&gt;)</c>, in OData version 2 JSON.
+    /// </summary>
+    public abstract class DataService<TDataService> : IHttpHandler
     {
         protected abstract IDataService GetDataService(IDataWorkspace dataWorkspace);
+
+        public bool IsReusable
+        {
+            get { return false; }
+        }
+
+        public void ProcessRequest(HttpContext context)
+        {
+            var dataService = GetDataService(CreateDataWorkspace());
+            var request = Regex.Match(context.Request.PathInfo, @"^/(\w+)(?:\((.*)\))?$");
+            var set = request.Success ? dataService.GetType().GetProperty(request.Groups[1].Value) : null;
+            object result = null;
+            if (set != null && set.PropertyType.IsGenericType && set.PropertyType.GetGenericTypeDefinition() == typeof(Framework.EntitySet<>))
+            {
+                if (!request.Groups[2].Success)
+                {
+                    result = new Dictionary<string, object> { { "results", ((IEnumerable)set.GetValue(dataService, null)).Cast<IEntityObject>().Select(Values).ToList() } };
+                }
+                else
+                {
+                    var lookup = dataService.GetType().GetMethod(set.Name + "_SingleOrDefault");
+                    var key = ParseKey(request.Groups[2].Value, lookup.GetParameters());
+                    var entity = key == null ? null : (IEntityObject)lookup.Invoke(dataService, key);
+                    result = entity == null ? null : Values(entity);
+                }
+            }
+            if (result == null)
+            {
+                context.Response.StatusCode = 404;
+                return;
+            }
+            context.Response.ContentType = "application/json;charset=utf-8";
+            context.Response.Write(new JavaScriptSerializer().Serialize(new Dictionary<string, object> { { "d", result } }));
+        }
+
+        /// <summary>A new workspace of the application in the data service's assembly.</summary>
+        private static IDataWorkspace CreateDataWorkspace()
+        {
+            var application = typeof(TDataService).Assembly.GetTypes()
+                .SelectMany(t => t.GetInterfaces().Where(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IApplication<>)), (t, i) => new { Type = t, Interface = i })
+                .First();
+            return (IDataWorkspace)application.Interface.GetMethod("CreateDataWorkspace").Invoke(Activator.CreateInstance(application.Type), null);
+        }
+
+        /// <summary>The values of a key as OData writes it, <c>1</c>, <c>'ALFKI'</c> or <c>OrderID=10248,ProductID=11</c>; null when they don't fit.</summary>
+        private static object[] ParseKey(string text, ParameterInfo[] parameters)
+        {
+            var parts = Regex.Matches(text, @"(?:(\w+)=)?('(?:[^']|'')*'|[^,]+)(?:,|$)");
+            if (parts.Count != parameters.Length)
+            {
+                return null;
+            }
+            var values = new object[parameters.Length];
+            for (var i = 0; i < parts.Count; i++)
+            {
+                var name = parts[i].Groups[1];
+                var index = name.Success ? Array.FindIndex(parameters, p => p.Name == name.Value) : i;
+                if (index < 0)
+                {
+                    return null;
+                }
+                var literal = parts[i].Groups[2].Value;
+                var type = Nullable.GetUnderlyingType(parameters[index].ParameterType) ?? parameters[index].ParameterType;
+                values[index] = Convert.ChangeType(literal.StartsWith("'") ? literal.Substring(1, literal.Length - 2).Replace("''", "'") : literal, type, CultureInfo.InvariantCulture);
+            }
+            return values;
+        }
+
+        /// <summary>An entity's key and scalar values, written as OData version 2 JSON writes them.</summary>
+        private static Dictionary<string, object> Values(IEntityObject entity)
+        {
+            var implementation = ((IEntityCore)entity.Details).Implementation;
+            var values = new Dictionary<string, object>();
+            foreach (var property in DataServiceImplementation<ObjectContext>.ScalarProperties(implementation.GetType()))
+            {
+                var value = property.GetValue(implementation, null);
+                if (value is byte[])
+                {
+                    value = Convert.ToBase64String((byte[])value);
+                }
+                else if (value is DateTimeOffset)
+                {
+                    value = XmlConvert.ToString((DateTimeOffset)value);
+                }
+                else if (value is decimal)
+                {
+                    value = ((decimal)value).ToString(CultureInfo.InvariantCulture);
+                }
+                values.Add(property.Name, value);
+            }
+            return values;
+        }
     }
 
     /// <summary>The intrinsic store: rows kept in memory for the process, in place of the SQL database.</summary>
