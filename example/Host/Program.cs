@@ -130,15 +130,6 @@ namespace Host
                 }
                 base.SendKnownResponseHeader(index, value);
             }
-
-            public override void SendUnknownResponseHeader(string name, string value)
-            {
-                if (string.Equals(name, "Content-Type", StringComparison.OrdinalIgnoreCase))
-                {
-                    ContentType = value;
-                }
-                base.SendUnknownResponseHeader(name, value);
-            }
         }
     }
 }

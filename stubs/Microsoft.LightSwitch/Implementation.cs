@@ -51,6 +51,9 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
     /// </summary>
     public abstract class DataService<TDataService> : IHttpHandler
     {
+        /// <summary>Makes a new workspace through the application in the data service's assembly, found once.</summary>
+        private static readonly Func<IDataWorkspace> CreateDataWorkspace = FindApplication();
+
         protected abstract IDataService GetDataService(IDataWorkspace dataWorkspace);
 
         public bool IsReusable
@@ -87,13 +90,14 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
             context.Response.Write(new JavaScriptSerializer().Serialize(new Dictionary<string, object> { { "d", result } }));
         }
 
-        /// <summary>A new workspace of the application in the data service's assembly.</summary>
-        private static IDataWorkspace CreateDataWorkspace()
+        private static Func<IDataWorkspace> FindApplication()
         {
             var application = typeof(TDataService).Assembly.GetTypes()
                 .SelectMany(t => t.GetInterfaces().Where(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IApplication<>)), (t, i) => new { Type = t, Interface = i })
                 .First();
-            return (IDataWorkspace)application.Interface.GetMethod("CreateDataWorkspace").Invoke(Activator.CreateInstance(application.Type), null);
+            var instance = Activator.CreateInstance(application.Type);
+            var create = application.Interface.GetMethod("CreateDataWorkspace");
+            return () => (IDataWorkspace)create.Invoke(instance, null);
         }
 
         /// <summary>The values of a key as OData writes it, <c>1</c>, <c>'ALFKI'</c> or <c>OrderID=10248,ProductID=11</c>; null when they don't fit.</summary>
