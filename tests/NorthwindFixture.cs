@@ -1,5 +1,8 @@
 using System;
 using System.Configuration;
+using System.Net;
+using System.Threading;
+using System.Threading.Tasks;
 using NorthwindService;
 using Xunit;
 
@@ -12,6 +15,10 @@ namespace LightSwitchApplication.Tests
 
         public NorthwindFixture()
         {
+            // The runner unloads the tests' domain a moment after it wakes the domain's timer thread; Mono aborts
+            // that thread, and should it be sorting its timers then, the run never ends. So the client leaves no
+            // idle-connection timer behind, and the thread clears the request timers once the server stops.
+            ServicePointManager.MaxServicePointIdleTime = Timeout.Infinite;
             server = new NorthwindServer(ConfigurationManager.ConnectionStrings["NORTHWNDEntitiesData"].ConnectionString);
             server.Start();
         }
@@ -25,6 +32,7 @@ namespace LightSwitchApplication.Tests
         public void Dispose()
         {
             server.Dispose();
+            Task.Delay(1).Wait();
         }
     }
 
