@@ -13,7 +13,7 @@ using IImpl = LightSwitchApplication.Territory.DetailsClass.IImplementation;
 namespace LightSwitchApplication
 {
 	/// <summary>
-	/// There are no comments for LightSwitchApplication.Implementation.Territory in the schema.
+	/// There are no comments for LightSwitchApplication.Territory in the schema.
 	/// </summary>
 	[GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
 	public sealed class Territory : EntityObject<Territory, Territory.DetailsClass>

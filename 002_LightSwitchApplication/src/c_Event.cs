@@ -195,7 +195,7 @@ namespace LightSwitchApplication
             {
             }
             
-            public Microsoft.LightSwitch.Details.Framework.EntityCommandSet<c_Event, c_Event.DetailsClass> Commands
+            public new Microsoft.LightSwitch.Details.Framework.EntityCommandSet<c_Event, c_Event.DetailsClass> Commands
             {
                 get
                 {
@@ -203,7 +203,7 @@ namespace LightSwitchApplication
                 }
             }
             
-            public Microsoft.LightSwitch.Details.Framework.EntityMethodSet<c_Event, c_Event.DetailsClass> Methods
+            public new Microsoft.LightSwitch.Details.Framework.EntityMethodSet<c_Event, c_Event.DetailsClass> Methods
             {
                 get
                 {
