@@ -6,7 +6,7 @@ PORT ?= 8080
 .PHONY: build test start
 
 build:
-	dotnet build 001_JALRILIXDataVisualizationResourc/JALRILIX.DataVisualization.Client.Design.csproj -nologo -v q
+	dotnet build JALRILIX.DataVisualization/JALRILIX.DataVisualization.Client.Design.csproj -nologo -v q
 	dotnet build tests/Tests.csproj -nologo -v q
 	dotnet build example/Host/Host.csproj -nologo -v q
 
@@ -17,4 +17,4 @@ test: build
 start: build
 	mono stubs/NorthwindService/bin/Debug/net48/NorthwindService.exe http://127.0.0.1:8090/NORTHWND.svc/ & \
 	trap 'kill $$!' EXIT; sleep 1; \
-	mono 002_LightSwitchApplication/bin/Host.exe 002_LightSwitchApplication http://127.0.0.1:$(PORT)/
+	mono LightSwitchApplication/bin/Host.exe LightSwitchApplication http://127.0.0.1:$(PORT)/

@@ -10,7 +10,7 @@ namespace LightSwitchApplication.Tests
     {
         private static Host.WebHost NewWebHost()
         {
-            var webRoot = Path.Combine(Path.GetDirectoryName(typeof(WebHostTests).Assembly.Location), "..", "..", "002_LightSwitchApplication");
+            var webRoot = Path.Combine(Path.GetDirectoryName(typeof(WebHostTests).Assembly.Location), "..", "..", "LightSwitchApplication");
             return Host.WebHost.Create(webRoot);
         }
 
