@@ -235,8 +235,7 @@ namespace LightSwitchApplication
             {
                 // Returning false means a Category whose validation reports errors may not
                 // continue through the save pipeline.
-                bool retVal = false;
-                return retVal;
+                return false;
             }
             
             /// <summary>
@@ -387,8 +386,7 @@ namespace LightSwitchApplication
                 {
                     // Always false, so this hook never makes CategoryID read-only. CategoryID
                     // still has no setter, so it cannot be assigned through the entity.
-                    bool retVal = false;
-                    return retVal;
+                    return false;
                 }
                 
                 /// <summary>
@@ -430,8 +428,7 @@ namespace LightSwitchApplication
                 private static bool _CategoryName_ComputeIsReadOnly(global::LightSwitchApplication.Category e)
                 {
                     // Always false, so CategoryName stays editable unless another rule applies.
-                    bool retVal = false;
-                    return retVal;
+                    return false;
                 }
                 
                 /// <summary>
@@ -483,8 +480,7 @@ namespace LightSwitchApplication
                 private static bool _Description_ComputeIsReadOnly(global::LightSwitchApplication.Category e)
                 {
                     // Always false, so Description stays editable.
-                    bool retVal = false;
-                    return retVal;
+                    return false;
                 }
                 
                 /// <summary>
@@ -533,8 +529,7 @@ namespace LightSwitchApplication
                 private static bool _Picture_ComputeIsReadOnly(global::LightSwitchApplication.Category e)
                 {
                     // Always false, so Picture stays editable.
-                    bool retVal = false;
-                    return retVal;
+                    return false;
                 }
                 
                 /// <summary>

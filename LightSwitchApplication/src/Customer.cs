@@ -323,8 +323,7 @@ namespace LightSwitchApplication
 
             private static bool __Customer_AllowSaveWithErrors(global::LightSwitchApplication.Customer e)
             {
-                var result = false;
-                return result;
+                return false;
             }
 
             public DetailsClass()
@@ -487,8 +486,7 @@ namespace LightSwitchApplication
 
                 private static bool _CustomerID_ComputeIsReadOnly(global::LightSwitchApplication.Customer e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _CustomerID_Validate(global::LightSwitchApplication.Customer e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -530,8 +528,7 @@ namespace LightSwitchApplication
 
                 private static bool _CompanyName_ComputeIsReadOnly(global::LightSwitchApplication.Customer e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _CompanyName_Validate(global::LightSwitchApplication.Customer e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -573,8 +570,7 @@ namespace LightSwitchApplication
 
                 private static bool _ContactName_ComputeIsReadOnly(global::LightSwitchApplication.Customer e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _ContactName_Validate(global::LightSwitchApplication.Customer e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -616,8 +612,7 @@ namespace LightSwitchApplication
 
                 private static bool _ContactTitle_ComputeIsReadOnly(global::LightSwitchApplication.Customer e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _ContactTitle_Validate(global::LightSwitchApplication.Customer e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -659,8 +654,7 @@ namespace LightSwitchApplication
 
                 private static bool _Address_ComputeIsReadOnly(global::LightSwitchApplication.Customer e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Address_Validate(global::LightSwitchApplication.Customer e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -702,8 +696,7 @@ namespace LightSwitchApplication
 
                 private static bool _City_ComputeIsReadOnly(global::LightSwitchApplication.Customer e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _City_Validate(global::LightSwitchApplication.Customer e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -745,8 +738,7 @@ namespace LightSwitchApplication
 
                 private static bool _Region_ComputeIsReadOnly(global::LightSwitchApplication.Customer e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Region_Validate(global::LightSwitchApplication.Customer e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -788,8 +780,7 @@ namespace LightSwitchApplication
 
                 private static bool _PostalCode_ComputeIsReadOnly(global::LightSwitchApplication.Customer e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _PostalCode_Validate(global::LightSwitchApplication.Customer e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -831,8 +822,7 @@ namespace LightSwitchApplication
 
                 private static bool _Country_ComputeIsReadOnly(global::LightSwitchApplication.Customer e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Country_Validate(global::LightSwitchApplication.Customer e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -874,8 +864,7 @@ namespace LightSwitchApplication
 
                 private static bool _Phone_ComputeIsReadOnly(global::LightSwitchApplication.Customer e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Phone_Validate(global::LightSwitchApplication.Customer e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -917,8 +906,7 @@ namespace LightSwitchApplication
 
                 private static bool _Fax_ComputeIsReadOnly(global::LightSwitchApplication.Customer e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Fax_Validate(global::LightSwitchApplication.Customer e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)

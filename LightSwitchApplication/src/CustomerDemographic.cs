@@ -279,8 +279,7 @@ namespace LightSwitchApplication
 
                 private static bool _CustomerTypeID_ComputeIsReadOnly(CustomerDemographic e)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
                 private static void _CustomerTypeID_Validate(CustomerDemographic e, EntityValidationResultsBuilder r)
@@ -308,8 +307,7 @@ namespace LightSwitchApplication
 
                 private static bool _CustomerDesc_ComputeIsReadOnly(CustomerDemographic e)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
                 private static void _CustomerDesc_Validate(CustomerDemographic e, EntityValidationResultsBuilder r)

@@ -467,8 +467,7 @@ namespace LightSwitchApplication
 
             private static bool __Employee_AllowSaveWithErrors(global::LightSwitchApplication.Employee e)
             {
-                var result = false;
-                return result;
+                return false;
             }
 
             public DetailsClass()
@@ -695,8 +694,7 @@ namespace LightSwitchApplication
 
                 private static bool _EmployeeID_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _EmployeeID_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -733,8 +731,7 @@ namespace LightSwitchApplication
 
                 private static bool _LastName_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _LastName_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -776,8 +773,7 @@ namespace LightSwitchApplication
 
                 private static bool _FirstName_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _FirstName_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -819,8 +815,7 @@ namespace LightSwitchApplication
 
                 private static bool _Title_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Title_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -862,8 +857,7 @@ namespace LightSwitchApplication
 
                 private static bool _TitleOfCourtesy_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _TitleOfCourtesy_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -905,8 +899,7 @@ namespace LightSwitchApplication
 
                 private static bool _BirthDate_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _BirthDate_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -948,8 +941,7 @@ namespace LightSwitchApplication
 
                 private static bool _HireDate_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _HireDate_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -991,8 +983,7 @@ namespace LightSwitchApplication
 
                 private static bool _Address_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Address_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1034,8 +1025,7 @@ namespace LightSwitchApplication
 
                 private static bool _City_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _City_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1077,8 +1067,7 @@ namespace LightSwitchApplication
 
                 private static bool _Region_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Region_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1120,8 +1109,7 @@ namespace LightSwitchApplication
 
                 private static bool _PostalCode_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _PostalCode_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1163,8 +1151,7 @@ namespace LightSwitchApplication
 
                 private static bool _Country_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Country_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1206,8 +1193,7 @@ namespace LightSwitchApplication
 
                 private static bool _HomePhone_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _HomePhone_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1249,8 +1235,7 @@ namespace LightSwitchApplication
 
                 private static bool _Extension_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Extension_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1292,8 +1277,7 @@ namespace LightSwitchApplication
 
                 private static bool _Photo_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Photo_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1335,8 +1319,7 @@ namespace LightSwitchApplication
 
                 private static bool _Notes_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Notes_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1378,8 +1361,7 @@ namespace LightSwitchApplication
 
                 private static bool _PhotoPath_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _PhotoPath_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1447,8 +1429,7 @@ namespace LightSwitchApplication
 
                 private static bool _Employee1_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Employee1_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)

@@ -108,9 +108,7 @@ namespace LightSwitchApplication
 
 				private static bool _ItemID_ComputeIsReadOnly(Food e)
 				{
-					bool dummyVariable0 = default(bool);
-					dummyVariable0 = false;
-					return dummyVariable0;
+					return false;
 				}
 
 				private static void _ItemID_Validate(Food e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -138,9 +136,7 @@ namespace LightSwitchApplication
 
 				private static bool _ItemName_ComputeIsReadOnly(Food e)
 				{
-					bool dummyVariable0 = default(bool);
-					dummyVariable0 = false;
-					return dummyVariable0;
+					return false;
 				}
 
 				private static void _ItemName_Validate(Food e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -168,9 +164,7 @@ namespace LightSwitchApplication
 
 				private static bool _ItemType_ComputeIsReadOnly(Food e)
 				{
-					bool dummyVariable0 = default(bool);
-					dummyVariable0 = false;
-					return dummyVariable0;
+					return false;
 				}
 
 				private static void _ItemType_Validate(Food e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -198,9 +192,7 @@ namespace LightSwitchApplication
 
 				private static bool _Price_ComputeIsReadOnly(Food e)
 				{
-					bool dummyVariable0 = default(bool);
-					dummyVariable0 = false;
-					return dummyVariable0;
+					return false;
 				}
 
 				private static void _Price_Validate(Food e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -228,9 +220,7 @@ namespace LightSwitchApplication
 
 				private static bool _Stock_ComputeIsReadOnly(Food e)
 				{
-					bool dummyVariable0 = default(bool);
-					dummyVariable0 = false;
-					return dummyVariable0;
+					return false;
 				}
 
 				private static void _Stock_Validate(Food e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -281,9 +271,7 @@ namespace LightSwitchApplication
 
 			private static bool __Food_AllowSaveWithErrors(Food e)
 			{
-				bool dummyVariable0 = default(bool);
-				dummyVariable0 = false;
-				return dummyVariable0;
+				return false;
 			}
 
 			public DetailsClass()

@@ -304,8 +304,7 @@ namespace LightSwitchApplication
                 );
             private static bool __Categories_CanRead(NORTHWNDEntitiesDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             private static void __Categories_Validate(NORTHWNDEntitiesDataService d, Category e, EntitySetValidationResultsBuilder r)
@@ -314,8 +313,7 @@ namespace LightSwitchApplication
 
             private static bool __CustomerDemographics_CanRead(NORTHWNDEntitiesDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             private static void __CustomerDemographics_Validate(NORTHWNDEntitiesDataService d, CustomerDemographic e, EntitySetValidationResultsBuilder r)
@@ -324,8 +322,7 @@ namespace LightSwitchApplication
 
             private static bool __Customers_CanRead(NORTHWNDEntitiesDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             private static void __Customers_Validate(NORTHWNDEntitiesDataService d, Customer e, EntitySetValidationResultsBuilder r)
@@ -334,8 +331,7 @@ namespace LightSwitchApplication
 
             private static bool __Employees_CanRead(NORTHWNDEntitiesDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             private static void __Employees_Validate(NORTHWNDEntitiesDataService d, Employee e, EntitySetValidationResultsBuilder r)
@@ -344,8 +340,7 @@ namespace LightSwitchApplication
 
             private static bool __Order_Details_CanRead(NORTHWNDEntitiesDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             private static void __Order_Details_Validate(NORTHWNDEntitiesDataService d, Order_Detail e, EntitySetValidationResultsBuilder r)
@@ -354,8 +349,7 @@ namespace LightSwitchApplication
 
             private static bool __Orders_CanRead(NORTHWNDEntitiesDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             private static void __Orders_Validate(NORTHWNDEntitiesDataService d, Order e, EntitySetValidationResultsBuilder r)
@@ -364,8 +358,7 @@ namespace LightSwitchApplication
 
             private static bool __Products_CanRead(NORTHWNDEntitiesDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             private static void __Products_Validate(NORTHWNDEntitiesDataService d, Product e, EntitySetValidationResultsBuilder r)
@@ -374,8 +367,7 @@ namespace LightSwitchApplication
 
             private static bool __Regions_CanRead(NORTHWNDEntitiesDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             private static void __Regions_Validate(NORTHWNDEntitiesDataService d, Region e, EntitySetValidationResultsBuilder r)
@@ -384,8 +376,7 @@ namespace LightSwitchApplication
 
             private static bool __Shippers_CanRead(NORTHWNDEntitiesDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             private static void __Shippers_Validate(NORTHWNDEntitiesDataService d, Shipper e, EntitySetValidationResultsBuilder r)
@@ -394,8 +385,7 @@ namespace LightSwitchApplication
 
             private static bool __Suppliers_CanRead(NORTHWNDEntitiesDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             private static void __Suppliers_Validate(NORTHWNDEntitiesDataService d, Supplier e, EntitySetValidationResultsBuilder r)
@@ -404,8 +394,7 @@ namespace LightSwitchApplication
 
             private static bool __Territories_CanRead(NORTHWNDEntitiesDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             private static void __Territories_Validate(NORTHWNDEntitiesDataService d, Territory e, EntitySetValidationResultsBuilder r)
@@ -414,8 +403,7 @@ namespace LightSwitchApplication
 
             private static bool __Foods_CanRead(NORTHWNDEntitiesDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             private static void __Foods_Validate(NORTHWNDEntitiesDataService d, Food e, EntitySetValidationResultsBuilder r)
@@ -424,8 +412,7 @@ namespace LightSwitchApplication
 
             private static bool __Events_CanRead(NORTHWNDEntitiesDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             private static void __Events_Validate(NORTHWNDEntitiesDataService d, c_Event e, EntitySetValidationResultsBuilder r)

@@ -341,8 +341,7 @@ namespace LightSwitchApplication
 
             private static bool __Order_AllowSaveWithErrors(global::LightSwitchApplication.Order e)
             {
-                var result = false;
-                return result;
+                return false;
             }
 
             public DetailsClass()
@@ -521,8 +520,7 @@ namespace LightSwitchApplication
 
                 private static bool _OrderID_ComputeIsReadOnly(global::LightSwitchApplication.Order e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _OrderID_Validate(global::LightSwitchApplication.Order e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -559,8 +557,7 @@ namespace LightSwitchApplication
 
                 private static bool _OrderDate_ComputeIsReadOnly(global::LightSwitchApplication.Order e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _OrderDate_Validate(global::LightSwitchApplication.Order e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -602,8 +599,7 @@ namespace LightSwitchApplication
 
                 private static bool _RequiredDate_ComputeIsReadOnly(global::LightSwitchApplication.Order e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _RequiredDate_Validate(global::LightSwitchApplication.Order e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -645,8 +641,7 @@ namespace LightSwitchApplication
 
                 private static bool _ShippedDate_ComputeIsReadOnly(global::LightSwitchApplication.Order e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _ShippedDate_Validate(global::LightSwitchApplication.Order e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -688,8 +683,7 @@ namespace LightSwitchApplication
 
                 private static bool _Freight_ComputeIsReadOnly(global::LightSwitchApplication.Order e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Freight_Validate(global::LightSwitchApplication.Order e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -731,8 +725,7 @@ namespace LightSwitchApplication
 
                 private static bool _ShipName_ComputeIsReadOnly(global::LightSwitchApplication.Order e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _ShipName_Validate(global::LightSwitchApplication.Order e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -774,8 +767,7 @@ namespace LightSwitchApplication
 
                 private static bool _ShipAddress_ComputeIsReadOnly(global::LightSwitchApplication.Order e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _ShipAddress_Validate(global::LightSwitchApplication.Order e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -817,8 +809,7 @@ namespace LightSwitchApplication
 
                 private static bool _ShipCity_ComputeIsReadOnly(global::LightSwitchApplication.Order e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _ShipCity_Validate(global::LightSwitchApplication.Order e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -860,8 +851,7 @@ namespace LightSwitchApplication
 
                 private static bool _ShipRegion_ComputeIsReadOnly(global::LightSwitchApplication.Order e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _ShipRegion_Validate(global::LightSwitchApplication.Order e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -903,8 +893,7 @@ namespace LightSwitchApplication
 
                 private static bool _ShipPostalCode_ComputeIsReadOnly(global::LightSwitchApplication.Order e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _ShipPostalCode_Validate(global::LightSwitchApplication.Order e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -946,8 +935,7 @@ namespace LightSwitchApplication
 
                 private static bool _ShipCountry_ComputeIsReadOnly(global::LightSwitchApplication.Order e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _ShipCountry_Validate(global::LightSwitchApplication.Order e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -989,8 +977,7 @@ namespace LightSwitchApplication
 
                 private static bool _Customer_ComputeIsReadOnly(global::LightSwitchApplication.Order e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Customer_Validate(global::LightSwitchApplication.Order e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1044,8 +1031,7 @@ namespace LightSwitchApplication
 
                 private static bool _Employee_ComputeIsReadOnly(global::LightSwitchApplication.Order e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Employee_Validate(global::LightSwitchApplication.Order e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1125,8 +1111,7 @@ namespace LightSwitchApplication
 
                 private static bool _Shipper_ComputeIsReadOnly(global::LightSwitchApplication.Order e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Shipper_Validate(global::LightSwitchApplication.Order e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)

@@ -220,8 +220,7 @@ namespace LightSwitchApplication
             
             private static bool __Order_Detail_AllowSaveWithErrors(global::LightSwitchApplication.Order_Detail e)
             {
-                bool answer = default(bool);
-                return answer;
+                return false;
             }
             
             public DetailsClass()
@@ -345,8 +344,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
                 private static bool _OrderID_ComputeIsReadOnly(Order_Detail e)
                 {
-                    bool isReadOnly = default(bool);
-                    return isReadOnly;
+                    return false;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
@@ -357,9 +355,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
                 private static int _OrderID_GetImplementationValue(Order_Detail.DetailsClass d)
                 {
-                    int value = default(int);
-                    value = d.ImplementationEntity.OrderID;
-                    return value;
+                    return d.ImplementationEntity.OrderID;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
@@ -384,8 +380,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
                 private static bool _ProductID_ComputeIsReadOnly(Order_Detail e)
                 {
-                    bool isReadOnly = default(bool);
-                    return isReadOnly;
+                    return false;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
@@ -396,9 +391,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
                 private static int _ProductID_GetImplementationValue(Order_Detail.DetailsClass d)
                 {
-                    int value = default(int);
-                    value = d.ImplementationEntity.ProductID;
-                    return value;
+                    return d.ImplementationEntity.ProductID;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
@@ -423,8 +416,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
                 private static bool _UnitPrice_ComputeIsReadOnly(Order_Detail e)
                 {
-                    bool isReadOnly = default(bool);
-                    return isReadOnly;
+                    return false;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
@@ -435,9 +427,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
                 private static decimal _UnitPrice_GetImplementationValue(Order_Detail.DetailsClass d)
                 {
-                    decimal value = default(decimal);
-                    value = d.ImplementationEntity.UnitPrice;
-                    return value;
+                    return d.ImplementationEntity.UnitPrice;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
@@ -462,8 +452,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
                 private static bool _Quantity_ComputeIsReadOnly(Order_Detail e)
                 {
-                    bool isReadOnly = default(bool);
-                    return isReadOnly;
+                    return false;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
@@ -474,9 +463,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
                 private static short _Quantity_GetImplementationValue(Order_Detail.DetailsClass d)
                 {
-                    short value = default(short);
-                    value = d.ImplementationEntity.Quantity;
-                    return value;
+                    return d.ImplementationEntity.Quantity;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
@@ -501,8 +488,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
                 private static bool _Discount_ComputeIsReadOnly(Order_Detail e)
                 {
-                    bool isReadOnly = default(bool);
-                    return isReadOnly;
+                    return false;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
@@ -513,9 +499,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
                 private static float _Discount_GetImplementationValue(Order_Detail.DetailsClass d)
                 {
-                    float value = default(float);
-                    value = d.ImplementationEntity.Discount;
-                    return value;
+                    return d.ImplementationEntity.Discount;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
@@ -540,8 +524,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
                 private static bool _Order_ComputeIsReadOnly(Order_Detail e)
                 {
-                    bool isReadOnly = default(bool);
-                    return isReadOnly;
+                    return false;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
@@ -552,9 +535,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
                 private static Microsoft.LightSwitch.Internal.IEntityImplementation _Order_GetCoreImplementationValue(Order_Detail.DetailsClass d)
                 {
-                    Microsoft.LightSwitch.Internal.IEntityImplementation value = default(Microsoft.LightSwitch.Internal.IEntityImplementation);
-                    value = d.ImplementationEntity.Order;
-                    return value;
+                    return d.ImplementationEntity.Order;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
@@ -591,8 +572,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
                 private static bool _Product_ComputeIsReadOnly(Order_Detail e)
                 {
-                    bool isReadOnly = default(bool);
-                    return isReadOnly;
+                    return false;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
@@ -603,9 +583,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
                 private static Microsoft.LightSwitch.Internal.IEntityImplementation _Product_GetCoreImplementationValue(Order_Detail.DetailsClass d)
                 {
-                    Microsoft.LightSwitch.Internal.IEntityImplementation value = default(Microsoft.LightSwitch.Internal.IEntityImplementation);
-                    value = d.ImplementationEntity.Product;
-                    return value;
+                    return d.ImplementationEntity.Product;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]

@@ -273,8 +273,7 @@ namespace LightSwitchApplication
 
             private static bool __Product_AllowSaveWithErrors(global::LightSwitchApplication.Product e)
             {
-                var result = false;
-                return result;
+                return false;
             }
 
             public DetailsClass()
@@ -421,8 +420,7 @@ namespace LightSwitchApplication
 
                 private static bool _ProductID_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _ProductID_Validate(global::LightSwitchApplication.Product e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -459,8 +457,7 @@ namespace LightSwitchApplication
 
                 private static bool _ProductName_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _ProductName_Validate(global::LightSwitchApplication.Product e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -502,8 +499,7 @@ namespace LightSwitchApplication
 
                 private static bool _QuantityPerUnit_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _QuantityPerUnit_Validate(global::LightSwitchApplication.Product e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -545,8 +541,7 @@ namespace LightSwitchApplication
 
                 private static bool _UnitPrice_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _UnitPrice_Validate(global::LightSwitchApplication.Product e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -588,8 +583,7 @@ namespace LightSwitchApplication
 
                 private static bool _UnitsInStock_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _UnitsInStock_Validate(global::LightSwitchApplication.Product e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -631,8 +625,7 @@ namespace LightSwitchApplication
 
                 private static bool _UnitsOnOrder_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _UnitsOnOrder_Validate(global::LightSwitchApplication.Product e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -674,8 +667,7 @@ namespace LightSwitchApplication
 
                 private static bool _ReorderLevel_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _ReorderLevel_Validate(global::LightSwitchApplication.Product e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -717,8 +709,7 @@ namespace LightSwitchApplication
 
                 private static bool _Discontinued_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Discontinued_Validate(global::LightSwitchApplication.Product e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -760,8 +751,7 @@ namespace LightSwitchApplication
 
                 private static bool _Category_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Category_Validate(global::LightSwitchApplication.Product e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -841,8 +831,7 @@ namespace LightSwitchApplication
 
                 private static bool _Supplier_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Supplier_Validate(global::LightSwitchApplication.Product e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)

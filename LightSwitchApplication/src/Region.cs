@@ -165,8 +165,7 @@ namespace LightSwitchApplication
          [DebuggerStepThrough]
          private static bool __Region_AllowSaveWithErrors(Region e)
          {
-            bool result = false;
-            return result;
+            return false;
          }
          #endregion
          
@@ -268,8 +267,7 @@ namespace LightSwitchApplication
             [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
             private static bool _RegionID_ComputeIsReadOnly(Region e)
             {
-               bool result = false;
-               return result;
+               return false;
             }
             
             [DebuggerNonUserCode]
@@ -325,8 +323,7 @@ namespace LightSwitchApplication
             [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
             private static bool _RegionDescription_ComputeIsReadOnly(Region e)
             {
-               bool result = false;
-               return result;
+               return false;
             }
             
             [DebuggerNonUserCode]

@@ -133,8 +133,7 @@ namespace LightSwitchApplication
             
             private static bool __Shipper_AllowSaveWithErrors(global::LightSwitchApplication.Shipper e)
             {
-                var result = false;
-                return result;
+                return false;
             }
             
             public DetailsClass()
@@ -219,8 +218,7 @@ namespace LightSwitchApplication
                 
                 private static bool _ShipperID_ComputeIsReadOnly(global::LightSwitchApplication.Shipper e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _ShipperID_Validate(global::LightSwitchApplication.Shipper e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -243,8 +241,7 @@ namespace LightSwitchApplication
                 
                 private static bool _CompanyName_ComputeIsReadOnly(global::LightSwitchApplication.Shipper e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _CompanyName_Validate(global::LightSwitchApplication.Shipper e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -272,8 +269,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Phone_ComputeIsReadOnly(global::LightSwitchApplication.Shipper e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Phone_Validate(global::LightSwitchApplication.Shipper e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)

@@ -407,8 +407,7 @@ namespace LightSwitchApplication
 
                 static bool _SupplierID_ComputeIsReadOnly(Supplier e)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
 
@@ -455,8 +454,7 @@ namespace LightSwitchApplication
 
                 static bool _CompanyName_ComputeIsReadOnly(Supplier e)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
 
@@ -507,8 +505,7 @@ namespace LightSwitchApplication
 
                 static bool _ContactName_ComputeIsReadOnly(Supplier e)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
 
@@ -559,8 +556,7 @@ namespace LightSwitchApplication
 
                 static bool _ContactTitle_ComputeIsReadOnly(Supplier e)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
 
@@ -611,8 +607,7 @@ namespace LightSwitchApplication
 
                 static bool _Address_ComputeIsReadOnly(Supplier e)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
 
@@ -663,8 +658,7 @@ namespace LightSwitchApplication
 
                 static bool _City_ComputeIsReadOnly(Supplier e)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
 
@@ -715,8 +709,7 @@ namespace LightSwitchApplication
 
                 static bool _Region_ComputeIsReadOnly(Supplier e)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
 
@@ -767,8 +760,7 @@ namespace LightSwitchApplication
 
                 static bool _PostalCode_ComputeIsReadOnly(Supplier e)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
 
@@ -819,8 +811,7 @@ namespace LightSwitchApplication
 
                 static bool _Country_ComputeIsReadOnly(Supplier e)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
 
@@ -871,8 +862,7 @@ namespace LightSwitchApplication
 
                 static bool _Phone_ComputeIsReadOnly(Supplier e)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
 
@@ -923,8 +913,7 @@ namespace LightSwitchApplication
 
                 static bool _Fax_ComputeIsReadOnly(Supplier e)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
 
@@ -975,8 +964,7 @@ namespace LightSwitchApplication
 
                 static bool _HomePage_ComputeIsReadOnly(Supplier e)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
 
@@ -1239,8 +1227,7 @@ namespace LightSwitchApplication
 
             static bool __Supplier_AllowSaveWithErrors(global::LightSwitchApplication.Supplier e)
             {
-                bool allowSaveWithErrors = false;
-                return allowSaveWithErrors;
+                return false;
             }
 
             #endregion

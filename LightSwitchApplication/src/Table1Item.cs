@@ -224,8 +224,7 @@ namespace LightSwitchApplication
 
             private static bool __Table1Item_AllowSaveWithErrors(global::LightSwitchApplication.Table1Item e)
             {
-                var result = false;
-                return result;
+                return false;
             }
 
             public DetailsClass()
@@ -364,8 +363,7 @@ namespace LightSwitchApplication
 
                 private static bool _Id_ComputeIsReadOnly(global::LightSwitchApplication.Table1Item e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Id_Validate(global::LightSwitchApplication.Table1Item e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -402,8 +400,7 @@ namespace LightSwitchApplication
 
                 private static bool _OrderID_ComputeIsReadOnly(global::LightSwitchApplication.Table1Item e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _OrderID_Validate(global::LightSwitchApplication.Table1Item e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -445,8 +442,7 @@ namespace LightSwitchApplication
 
                 private static bool _EmployeeID_ComputeIsReadOnly(global::LightSwitchApplication.Table1Item e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _EmployeeID_Validate(global::LightSwitchApplication.Table1Item e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -488,8 +484,7 @@ namespace LightSwitchApplication
 
                 private static bool _Freight_ComputeIsReadOnly(global::LightSwitchApplication.Table1Item e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Freight_Validate(global::LightSwitchApplication.Table1Item e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -531,8 +526,7 @@ namespace LightSwitchApplication
 
                 private static bool _City_ComputeIsReadOnly(global::LightSwitchApplication.Table1Item e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _City_Validate(global::LightSwitchApplication.Table1Item e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -574,8 +568,7 @@ namespace LightSwitchApplication
 
                 private static bool _CreatedBy_ComputeIsReadOnly(global::LightSwitchApplication.Table1Item e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _CreatedBy_Validate(global::LightSwitchApplication.Table1Item e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -612,8 +605,7 @@ namespace LightSwitchApplication
 
                 private static bool _Created_ComputeIsReadOnly(global::LightSwitchApplication.Table1Item e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Created_Validate(global::LightSwitchApplication.Table1Item e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -650,8 +642,7 @@ namespace LightSwitchApplication
 
                 private static bool _ModifiedBy_ComputeIsReadOnly(global::LightSwitchApplication.Table1Item e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _ModifiedBy_Validate(global::LightSwitchApplication.Table1Item e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -688,8 +679,7 @@ namespace LightSwitchApplication
 
                 private static bool _Modified_ComputeIsReadOnly(global::LightSwitchApplication.Table1Item e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Modified_Validate(global::LightSwitchApplication.Table1Item e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -726,8 +716,7 @@ namespace LightSwitchApplication
 
                 private static bool _RowVersion_ComputeIsReadOnly(global::LightSwitchApplication.Table1Item e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _RowVersion_Validate(global::LightSwitchApplication.Table1Item e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)

@@ -199,8 +199,7 @@ namespace LightSwitchApplication
 			
 			private static bool __Territory_AllowSaveWithErrors(Territory e)
 			{
-				bool result = false;
-				return result;
+				return false;
 			}
 			#endregion
 			
@@ -347,8 +346,7 @@ namespace LightSwitchApplication
 				
 				private static bool _TerritoryID_ComputeIsReadOnly(Territory e)
 				{
-					bool result = false;
-					return result;
+					return false;
 				}
 				
 				private static void _TerritoryID_Validate(Territory e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -376,8 +374,7 @@ namespace LightSwitchApplication
 				
 				private static bool _TerritoryDescription_ComputeIsReadOnly(Territory e)
 				{
-					bool result = false;
-					return result;
+					return false;
 				}
 				
 				private static void _TerritoryDescription_Validate(Territory e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -420,8 +417,7 @@ namespace LightSwitchApplication
 				
 				private static bool _Region_ComputeIsReadOnly(Territory e)
 				{
-					bool result = false;
-					return result;
+					return false;
 				}
 				
 				private static void _Region_Validate(Territory e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)

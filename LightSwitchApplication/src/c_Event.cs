@@ -187,8 +187,7 @@ namespace LightSwitchApplication
             
             private static bool __c_Event_AllowSaveWithErrors(c_Event e)
             {
-                bool a = false;
-                return a;
+                return false;
             }
             
             public DetailsClass()
@@ -307,8 +306,7 @@ namespace LightSwitchApplication
 
                 private static bool _Id_ComputeIsReadOnly(c_Event e)
                 {
-                    bool a = false;
-                    return a;
+                    return false;
                 }
 
                 private static void _Id_Validate(c_Event e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -336,8 +334,7 @@ namespace LightSwitchApplication
 
                 private static bool _Subject_ComputeIsReadOnly(c_Event e)
                 {
-                    bool a = false;
-                    return a;
+                    return false;
                 }
 
                 private static void _Subject_Validate(c_Event e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -365,8 +362,7 @@ namespace LightSwitchApplication
 
                 private static bool _StartTime_ComputeIsReadOnly(c_Event e)
                 {
-                    bool a = false;
-                    return a;
+                    return false;
                 }
 
                 private static void _StartTime_Validate(c_Event e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -394,8 +390,7 @@ namespace LightSwitchApplication
 
                 private static bool _EndTime_ComputeIsReadOnly(c_Event e)
                 {
-                    bool a = false;
-                    return a;
+                    return false;
                 }
 
                 private static void _EndTime_Validate(c_Event e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -423,8 +418,7 @@ namespace LightSwitchApplication
 
                 private static bool _AllDay_ComputeIsReadOnly(c_Event e)
                 {
-                    bool a = false;
-                    return a;
+                    return false;
                 }
 
                 private static void _AllDay_Validate(c_Event e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -452,8 +446,7 @@ namespace LightSwitchApplication
 
                 private static bool _Recurrence_ComputeIsReadOnly(c_Event e)
                 {
-                    bool a = false;
-                    return a;
+                    return false;
                 }
 
                 private static void _Recurrence_Validate(c_Event e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -481,8 +474,7 @@ namespace LightSwitchApplication
 
                 private static bool _RecurrenceRule_ComputeIsReadOnly(c_Event e)
                 {
-                    bool a = false;
-                    return a;
+                    return false;
                 }
 
                 private static void _RecurrenceRule_Validate(c_Event e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
