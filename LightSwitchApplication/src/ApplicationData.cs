@@ -32,7 +32,7 @@ namespace LightSwitchApplication
         {
             object[] args = new object[1]
             {
-                (object)Id
+                Id
             };
             return ((MethodInvocation<ApplicationData, DetailsClass, Table1Item>)Details.Methods.Table1Items_Single.CreateInvocation(args)).Execute();
         }
@@ -41,7 +41,7 @@ namespace LightSwitchApplication
         {
             object[] args = new object[1]
             {
-                (object)Id
+                Id
             };
             return ((MethodInvocation<ApplicationData, DetailsClass, Table1Item>)Details.Methods.Table1Items_SingleOrDefault.CreateInvocation(args)).Execute();
         }

@@ -54,9 +54,9 @@ namespace LightSwitchApplication
             get
             {
                 // Reaches the workspace by going from the details to the entity set, then to its
-                // data service, then to the workspace. Each cast along the way must match the
-                // runtime types, or an invalid cast exception is thrown.
-                return ((global::LightSwitchApplication.DataWorkspace)(((global::Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<global::Microsoft.LightSwitch.Framework.EntitySet<global::LightSwitchApplication.Category>, global::Microsoft.LightSwitch.Details.Framework.EntitySetDetails<global::LightSwitchApplication.Category>>)(((global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<global::LightSwitchApplication.Category, global::LightSwitchApplication.Category.DetailsClass>)(this.Details)).EntitySet)).Details.DataService.Details.DataWorkspace));
+                // data service, then to the workspace. The cast throws an invalid cast exception
+                // if the workspace is not a DataWorkspace.
+                return ((global::LightSwitchApplication.DataWorkspace)(this.Details.EntitySet.Details.DataService.Details.DataWorkspace));
             }
         }
         

@@ -122,7 +122,7 @@ namespace LightSwitchApplication
 
 				private static void _ItemID_SetImplementationValue(Food.DetailsClass d, int v)
 				{
-					d.ImplementationEntity.ItemID = (int)v;
+					d.ImplementationEntity.ItemID = v;
 				}
 
 				private static void _ItemID_OnValueChanged(Food e)
@@ -150,7 +150,7 @@ namespace LightSwitchApplication
 
 				private static void _ItemName_SetImplementationValue(Food.DetailsClass d, string v)
 				{
-					d.ImplementationEntity.ItemName = (string)v;
+					d.ImplementationEntity.ItemName = v;
 				}
 
 				private static void _ItemName_OnValueChanged(Food e)
@@ -178,7 +178,7 @@ namespace LightSwitchApplication
 
 				private static void _ItemType_SetImplementationValue(Food.DetailsClass d, string v)
 				{
-					d.ImplementationEntity.ItemType = (string)v;
+					d.ImplementationEntity.ItemType = v;
 				}
 
 				private static void _ItemType_OnValueChanged(Food e)
@@ -206,7 +206,7 @@ namespace LightSwitchApplication
 
 				private static void _Price_SetImplementationValue(Food.DetailsClass d, System.Nullable<int> v)
 				{
-					d.ImplementationEntity.Price = (System.Nullable<int>)v;
+					d.ImplementationEntity.Price = v;
 				}
 
 				private static void _Price_OnValueChanged(Food e)
@@ -234,7 +234,7 @@ namespace LightSwitchApplication
 
 				private static void _Stock_SetImplementationValue(Food.DetailsClass d, System.Nullable<int> v)
 				{
-					d.ImplementationEntity.Stock = (System.Nullable<int>)v;
+					d.ImplementationEntity.Stock = v;
 				}
 
 				private static void _Stock_OnValueChanged(Food e)

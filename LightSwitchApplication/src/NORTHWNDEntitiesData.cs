@@ -158,7 +158,7 @@ namespace LightSwitchApplication
         {
             object[] args = new object[1]
             {
-                (object)CategoryID
+                CategoryID
             };
             return ((MethodInvocation<NORTHWNDEntitiesData, DetailsClass, Category>)Details.Methods.Categories_Single.CreateInvocation(args)).Execute();
         }
@@ -167,7 +167,7 @@ namespace LightSwitchApplication
         {
             object[] args = new object[1]
             {
-                (object)CategoryID
+                CategoryID
             };
             return ((MethodInvocation<NORTHWNDEntitiesData, DetailsClass, Category>)Details.Methods.Categories_SingleOrDefault.CreateInvocation(args)).Execute();
         }
@@ -176,7 +176,7 @@ namespace LightSwitchApplication
         {
             object[] args = new object[1]
             {
-                (object)CustomerTypeID
+                CustomerTypeID
             };
             return ((MethodInvocation<NORTHWNDEntitiesData, DetailsClass, CustomerDemographic>)Details.Methods.CustomerDemographics_Single.CreateInvocation(args)).Execute();
         }
@@ -185,7 +185,7 @@ namespace LightSwitchApplication
         {
             object[] args = new object[1]
             {
-                (object)CustomerTypeID
+                CustomerTypeID
             };
             return ((MethodInvocation<NORTHWNDEntitiesData, DetailsClass, CustomerDemographic>)Details.Methods.CustomerDemographics_SingleOrDefault.CreateInvocation(args)).Execute();
         }
@@ -194,7 +194,7 @@ namespace LightSwitchApplication
         {
             object[] args = new object[1]
             {
-                (object)CustomerID
+                CustomerID
             };
             return ((MethodInvocation<NORTHWNDEntitiesData, DetailsClass, Customer>)Details.Methods.Customers_Single.CreateInvocation(args)).Execute();
         }
@@ -203,7 +203,7 @@ namespace LightSwitchApplication
         {
             object[] args = new object[1]
             {
-                (object)CustomerID
+                CustomerID
             };
             return ((MethodInvocation<NORTHWNDEntitiesData, DetailsClass, Customer>)Details.Methods.Customers_SingleOrDefault.CreateInvocation(args)).Execute();
         }
@@ -212,7 +212,7 @@ namespace LightSwitchApplication
         {
             object[] args = new object[1]
             {
-                (object)EmployeeID
+                EmployeeID
             };
             return ((MethodInvocation<NORTHWNDEntitiesData, DetailsClass, Employee>)Details.Methods.Employees_Single.CreateInvocation(args)).Execute();
         }
@@ -221,7 +221,7 @@ namespace LightSwitchApplication
         {
             object[] args = new object[1]
             {
-                (object)EmployeeID
+                EmployeeID
             };
             return ((MethodInvocation<NORTHWNDEntitiesData, DetailsClass, Employee>)Details.Methods.Employees_SingleOrDefault.CreateInvocation(args)).Execute();
         }
@@ -230,8 +230,8 @@ namespace LightSwitchApplication
         {
             object[] args = new object[2]
             {
-                (object)OrderID,
-                (object)ProductID
+                OrderID,
+                ProductID
             };
             return ((MethodInvocation<NORTHWNDEntitiesData, DetailsClass, Order_Detail>)Details.Methods.Order_Details_Single.CreateInvocation(args)).Execute();
         }
@@ -240,8 +240,8 @@ namespace LightSwitchApplication
         {
             object[] args = new object[2]
             {
-                (object)OrderID,
-                (object)ProductID
+                OrderID,
+                ProductID
             };
             return ((MethodInvocation<NORTHWNDEntitiesData, DetailsClass, Order_Detail>)Details.Methods.Order_Details_SingleOrDefault.CreateInvocation(args)).Execute();
         }
@@ -250,7 +250,7 @@ namespace LightSwitchApplication
         {
             object[] args = new object[1]
             {
-                (object)OrderID
+                OrderID
             };
             return ((MethodInvocation<NORTHWNDEntitiesData, DetailsClass, Order>)Details.Methods.Orders_Single.CreateInvocation(args)).Execute();
         }
@@ -259,7 +259,7 @@ namespace LightSwitchApplication
         {
             object[] args = new object[1]
             {
-                (object)OrderID
+                OrderID
             };
             return ((MethodInvocation<NORTHWNDEntitiesData, DetailsClass, Order>)Details.Methods.Orders_SingleOrDefault.CreateInvocation(args)).Execute();
         }
@@ -268,7 +268,7 @@ namespace LightSwitchApplication
         {
             object[] args = new object[1]
             {
-                (object)ProductID
+                ProductID
             };
             return ((MethodInvocation<NORTHWNDEntitiesData, DetailsClass, Product>)Details.Methods.Products_Single.CreateInvocation(args)).Execute();
         }
@@ -277,7 +277,7 @@ namespace LightSwitchApplication
         {
             object[] args = new object[1]
             {
-                (object)ProductID
+                ProductID
             };
             return ((MethodInvocation<NORTHWNDEntitiesData, DetailsClass, Product>)Details.Methods.Products_SingleOrDefault.CreateInvocation(args)).Execute();
         }
@@ -286,7 +286,7 @@ namespace LightSwitchApplication
         {
             object[] args = new object[1]
             {
-                (object)RegionID
+                RegionID
             };
             return ((MethodInvocation<NORTHWNDEntitiesData, DetailsClass, Region>)Details.Methods.Regions_Single.CreateInvocation(args)).Execute();
         }
@@ -295,7 +295,7 @@ namespace LightSwitchApplication
         {
             object[] args = new object[1]
             {
-                (object)RegionID
+                RegionID
             };
             return ((MethodInvocation<NORTHWNDEntitiesData, DetailsClass, Region>)Details.Methods.Regions_SingleOrDefault.CreateInvocation(args)).Execute();
         }
@@ -304,7 +304,7 @@ namespace LightSwitchApplication
         {
             object[] args = new object[1]
             {
-                (object)ShipperID
+                ShipperID
             };
             return ((MethodInvocation<NORTHWNDEntitiesData, DetailsClass, Shipper>)Details.Methods.Shippers_Single.CreateInvocation(args)).Execute();
         }
@@ -313,7 +313,7 @@ namespace LightSwitchApplication
         {
             object[] args = new object[1]
             {
-                (object)ShipperID
+                ShipperID
             };
             return ((MethodInvocation<NORTHWNDEntitiesData, DetailsClass, Shipper>)Details.Methods.Shippers_SingleOrDefault.CreateInvocation(args)).Execute();
         }
@@ -322,7 +322,7 @@ namespace LightSwitchApplication
         {
             object[] args = new object[1]
             {
-                (object)SupplierID
+                SupplierID
             };
             return ((MethodInvocation<NORTHWNDEntitiesData, DetailsClass, Supplier>)Details.Methods.Suppliers_Single.CreateInvocation(args)).Execute();
         }
@@ -331,7 +331,7 @@ namespace LightSwitchApplication
         {
             object[] args = new object[1]
             {
-                (object)SupplierID
+                SupplierID
             };
             return ((MethodInvocation<NORTHWNDEntitiesData, DetailsClass, Supplier>)Details.Methods.Suppliers_SingleOrDefault.CreateInvocation(args)).Execute();
         }
@@ -340,7 +340,7 @@ namespace LightSwitchApplication
         {
             object[] args = new object[1]
             {
-                (object)TerritoryID
+                TerritoryID
             };
             return ((MethodInvocation<NORTHWNDEntitiesData, DetailsClass, Territory>)Details.Methods.Territories_Single.CreateInvocation(args)).Execute();
         }
@@ -349,7 +349,7 @@ namespace LightSwitchApplication
         {
             object[] args = new object[1]
             {
-                (object)TerritoryID
+                TerritoryID
             };
             return ((MethodInvocation<NORTHWNDEntitiesData, DetailsClass, Territory>)Details.Methods.Territories_SingleOrDefault.CreateInvocation(args)).Execute();
         }
@@ -358,7 +358,7 @@ namespace LightSwitchApplication
         {
             object[] args = new object[1]
             {
-                (object)ItemID
+                ItemID
             };
             return ((MethodInvocation<NORTHWNDEntitiesData, DetailsClass, Food>)Details.Methods.Foods_Single.CreateInvocation(args)).Execute();
         }
@@ -367,7 +367,7 @@ namespace LightSwitchApplication
         {
             object[] args = new object[1]
             {
-                (object)ItemID
+                ItemID
             };
             return ((MethodInvocation<NORTHWNDEntitiesData, DetailsClass, Food>)Details.Methods.Foods_SingleOrDefault.CreateInvocation(args)).Execute();
         }
@@ -376,7 +376,7 @@ namespace LightSwitchApplication
         {
             object[] args = new object[1]
             {
-                (object)Id
+                Id
             };
             return ((MethodInvocation<NORTHWNDEntitiesData, DetailsClass, c_Event>)Details.Methods.Events_Single.CreateInvocation(args)).Execute();
         }
@@ -385,7 +385,7 @@ namespace LightSwitchApplication
         {
             object[] args = new object[1]
             {
-                (object)Id
+                Id
             };
             return ((MethodInvocation<NORTHWNDEntitiesData, DetailsClass, c_Event>)Details.Methods.Events_SingleOrDefault.CreateInvocation(args)).Execute();
         }

@@ -1024,7 +1024,7 @@ namespace LightSwitchApplication
 
                 private static global::System.Collections.IEnumerable _Products_GetEntityCollection(Supplier.DetailsClass d)
                 {
-                    return d.ImplementationEntity.Products as global::System.Collections.IEnumerable;
+                    return d.ImplementationEntity.Products;
                 }
 
                 #endregion

@@ -62,7 +62,7 @@ namespace LightSwitchApplication
 		{
 			get
 			{
-				return (DataWorkspace)(object)((Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<Microsoft.LightSwitch.Framework.EntitySet<Territory>, Microsoft.LightSwitch.Details.Framework.EntitySetDetails<Territory>>)((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Territory, DetailsClass>)base.Details).EntitySet).Details.DataService.Details.DataWorkspace;
+				return (DataWorkspace)base.Details.EntitySet.Details.DataService.Details.DataWorkspace;
 			}
 		}
 		#endregion

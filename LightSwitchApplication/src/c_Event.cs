@@ -38,7 +38,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((LightSwitchApplication.DataWorkspace)(((Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<Microsoft.LightSwitch.Framework.EntitySet<c_Event>, Microsoft.LightSwitch.Details.Framework.EntitySetDetails<c_Event>>)(((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<c_Event, c_Event.DetailsClass>)(this.Details)).EntitySet)).Details.DataService.Details.DataWorkspace));
+                return ((LightSwitchApplication.DataWorkspace)(this.Details.EntitySet.Details.DataService.Details.DataWorkspace));
             }
         }
         

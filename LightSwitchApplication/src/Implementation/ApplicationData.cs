@@ -889,7 +889,7 @@ namespace LightSwitchApplication.Implementation
         {
             get
             {
-                return (global::Microsoft.LightSwitch.Internal.IEntityImplementation)this.Employee1;
+                return this.Employee1;
             }
             set
             {

@@ -34,11 +34,11 @@ namespace LightSwitchApplication.Implementation
         {
             if (typeof(TDataService) == typeof(ApplicationDataService))
             {
-                return new LightSwitchApplication.Implementation.ApplicationDataServiceImplementation((Microsoft.LightSwitch.IDataService)(object)dataService);
+                return new LightSwitchApplication.Implementation.ApplicationDataServiceImplementation((Microsoft.LightSwitch.IDataService)dataService);
             }
             else if (typeof(TDataService) == typeof(NORTHWNDEntitiesDataService))
             {
-                return new LightSwitchApplication.Implementation.NORTHWNDEntitiesDataServiceImplementation((Microsoft.LightSwitch.IDataService)(object)dataService);
+                return new LightSwitchApplication.Implementation.NORTHWNDEntitiesDataServiceImplementation((Microsoft.LightSwitch.IDataService)dataService);
             }
             else
             {
