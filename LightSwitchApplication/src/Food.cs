@@ -257,7 +257,7 @@ namespace LightSwitchApplication
 			static DetailsClass()
 			{
 				__FoodEntry = new Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Food, Food.DetailsClass>.Entry(__Food_CreateNew, __Food_Created, __Food_AllowSaveWithErrors);
-				var dummy0 = Food.DetailsClass.PropertySetProperties.ItemID;
+				var __ItemID__ = Food.DetailsClass.PropertySetProperties.ItemID;
 			}
 
 			private static Food __Food_CreateNew(Microsoft.LightSwitch.Framework.EntitySet<Food> es)

@@ -185,7 +185,7 @@ namespace LightSwitchApplication
 			static DetailsClass()
 			{
 				__TerritoryEntry = new Entry(__Territory_CreateNew, __Territory_Created, __Territory_AllowSaveWithErrors);
-				var con0 = global::LightSwitchApplication.Territory.DetailsClass.PropertySetProperties.TerritoryID;
+				var __TerritoryID__ = global::LightSwitchApplication.Territory.DetailsClass.PropertySetProperties.TerritoryID;
 			}
 			
 			private static Territory __Territory_CreateNew(EntitySet<Territory> es)

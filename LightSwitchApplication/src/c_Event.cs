@@ -173,7 +173,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 c_Event.DetailsClass.__c_EventEntry = new Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<c_Event, c_Event.DetailsClass>.Entry(new System.Func<Microsoft.LightSwitch.Framework.EntitySet<c_Event>, c_Event>(__c_Event_CreateNew), new System.Action<c_Event>(__c_Event_Created), new System.Func<c_Event, bool>(__c_Event_AllowSaveWithErrors));
-                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<c_Event, c_Event.DetailsClass, int>.Entry a = c_Event.DetailsClass.PropertySetProperties.Id;
+                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<c_Event, c_Event.DetailsClass, int>.Entry __Id__ = c_Event.DetailsClass.PropertySetProperties.Id;
             }
             
             private static c_Event __c_Event_CreateNew(Microsoft.LightSwitch.Framework.EntitySet<c_Event> es)

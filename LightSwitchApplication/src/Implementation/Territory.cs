@@ -80,11 +80,11 @@ namespace LightSwitchApplication.Implementation
 		/// <param name="regionID">Initial value of the RegionID property.</param>
 		public static Territory CreateTerritory(string territoryID, string territoryDescription, int regionID)
 		{
-			Territory Territory = new Territory();
-			Territory.TerritoryID = territoryID;
-			Territory.TerritoryDescription = territoryDescription;
-			Territory.RegionID = regionID;
-			return Territory;
+			Territory territory = new Territory();
+			territory.TerritoryID = territoryID;
+			territory.TerritoryDescription = territoryDescription;
+			territory.RegionID = regionID;
+			return territory;
 		}
 		/// <summary>
 		/// There are no comments for Property TerritoryID in the schema.
