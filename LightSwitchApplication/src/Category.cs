@@ -300,7 +300,7 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Gets the <see cref="global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty`3"/> that defines the <see cref="Category.CategoryID"/> property.
                 /// </summary>
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Category, global::LightSwitchApplication.Category.DetailsClass, int> CategoryID
+                public global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Category, global::LightSwitchApplication.Category.DetailsClass, int> CategoryID
                 {
                     get
                     {
@@ -313,7 +313,7 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Gets the <see cref="global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty`3"/> that defines the <see cref="Category.CategoryName"/> property.
                 /// </summary>
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Category, global::LightSwitchApplication.Category.DetailsClass, string> CategoryName
+                public global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Category, global::LightSwitchApplication.Category.DetailsClass, string> CategoryName
                 {
                     get
                     {
@@ -326,7 +326,7 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Gets the <see cref="global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty`3"/> that defines the <see cref="Category.Description"/> property.
                 /// </summary>
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Category, global::LightSwitchApplication.Category.DetailsClass, string> Description
+                public global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Category, global::LightSwitchApplication.Category.DetailsClass, string> Description
                 {
                     get
                     {
@@ -337,7 +337,7 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Gets the <see cref="global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty`3"/> that defines the <see cref="Category.Picture"/> property.
                 /// </summary>
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Category, global::LightSwitchApplication.Category.DetailsClass, byte[]> Picture
+                public global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Category, global::LightSwitchApplication.Category.DetailsClass, byte[]> Picture
                 {
                     get
                     {
@@ -350,7 +350,7 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Gets the <see cref="global::Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty`3"/> that defines the <see cref="Category.Products"/> property.
                 /// </summary>
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<global::LightSwitchApplication.Category, global::LightSwitchApplication.Category.DetailsClass, global::LightSwitchApplication.Product> Products
+                public global::Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<global::LightSwitchApplication.Category, global::LightSwitchApplication.Category.DetailsClass, global::LightSwitchApplication.Product> Products
                 {
                     get
                     {

@@ -28,7 +28,7 @@ namespace LightSwitchApplication
 		[GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
 		[DebuggerNonUserCode]
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public sealed new class DetailsClass : Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Food, Food.DetailsClass, Food.DetailsClass.IImplementation, Food.DetailsClass.PropertySet, Microsoft.LightSwitch.Details.Framework.EntityCommandSet<Food, Food.DetailsClass>, Microsoft.LightSwitch.Details.Framework.EntityMethodSet<Food, Food.DetailsClass>>
+		public sealed class DetailsClass : Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Food, Food.DetailsClass, Food.DetailsClass.IImplementation, Food.DetailsClass.PropertySet, Microsoft.LightSwitch.Details.Framework.EntityCommandSet<Food, Food.DetailsClass>, Microsoft.LightSwitch.Details.Framework.EntityMethodSet<Food, Food.DetailsClass>>
 		{
 			[GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
 			[DebuggerNonUserCode]

@@ -6,9 +6,6 @@ using System.Diagnostics;
 using Microsoft.LightSwitch;
 using Microsoft.LightSwitch.Framework;
 using Microsoft.LightSwitch.Framework.Base;
-using S = Microsoft.LightSwitch.Details.Framework.Base;
-using D = LightSwitchApplication.Implementation;
-using IImpl = LightSwitchApplication.Territory.DetailsClass.IImplementation;
 
 namespace LightSwitchApplication
 {

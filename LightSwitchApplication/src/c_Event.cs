@@ -296,7 +296,7 @@ namespace LightSwitchApplication
             [System.Diagnostics.DebuggerNonUserCode()]
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
-            internal class PropertySetProperties : object
+            internal class PropertySetProperties
             {
                 
                 private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<c_Event.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<c_Event, c_Event.DetailsClass, int>.Data> c, c_Event.DetailsClass d, object sf)
