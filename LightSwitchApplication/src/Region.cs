@@ -94,7 +94,7 @@ namespace LightSwitchApplication
       }
 
       /// <summary>
-      /// Represents the entity set for the &lt;see cref="global::LightSwitchApplication.Territory" /&gt; entities related to this instance.
+      /// Gets a query for the related &lt;see cref="global::LightSwitchApplication.Territory" /&gt; entities.
       /// </summary>
       [DebuggerNonUserCode]
       [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]

@@ -266,8 +266,8 @@ namespace LightSwitchApplication.Implementation
         /// </summary>
         public void AddToCustomerDemographics(CustomerDemographic customerDemographic)
         {
-            // The string here must name the same set the CustomerDemographics property creates, or
-            // the entity lands in a different set.
+            // The string here must name the same set the CustomerDemographics property creates;
+            // AddObject rejects a set that does not hold CustomerDemographic entities.
             base.AddObject("CustomerDemographics", customerDemographic);
         }
         /// <summary>

@@ -23,14 +23,14 @@ namespace LightSwitchApplication.Implementation
 		[DataMember]
 		public string Microsoft_LightSwitch_ETag { get; set; }
 
-		#region Additional IEntityDataModel Properties
+		#region IAstoriaEntityImplementation Members
 
 		string IAstoriaEntityImplementation.ETag {
 			get { return this.Microsoft_LightSwitch_ETag; }
 			set { this.Microsoft_LightSwitch_ETag = value; }
 		}
 
-		#endregion Additional IEntityDataModel Properties
+		#endregion IAstoriaEntityImplementation Members
 
 		IEnumerable LightSwitchApplication.Territory.DetailsClass.IImplementation.Employees {
 			get { return this.Employees; }
@@ -52,7 +52,7 @@ namespace LightSwitchApplication.Implementation
 				this.__host.RaisePropertyChanged("Region");
 		}
 
-		#region IImplementation Members
+		#region IEntityImplementation Members
 
 		IEntityImplementationHost IEntityImplementation.Host {
 			get { return this.__host; }
@@ -63,7 +63,7 @@ namespace LightSwitchApplication.Implementation
 			this.__host = host;
 		}
 
-		#endregion IImplementation Members
+		#endregion IEntityImplementation Members
 
 		protected override void OnPropertyChanged(string propertyName)
 		{
